@@ -22,7 +22,7 @@ namespace migishita
                 int mx = Conversions.ToInteger(Control.MousePosition.Y.ToString());
                 int scr2 = Screen.PrimaryScreen.Bounds.Width;
 
-                if (mu + 15 >= scr2 & mx + 40 >= scr)
+                if (mu + 15 >= scr2 & mu < scr2 & mx + 40 >= scr & mx < scr)
                 {
                     int scr3 = Screen.PrimaryScreen.Bounds.Height;
                     int mu2 = Screen.PrimaryScreen.Bounds.Width;

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace migishita.Tests
 {
-    // Needs an X display in DISPLAY with trayer as its system tray (.ci/run starts both).
+    // Needs an X display in DISPLAY with trayer as its system tray and a second monitor right of the primary (.ci/run starts both).
     public class JobTests
     {
         // Runs the message loop, so that Timer1 ticks, until done() holds or the time is up.
@@ -112,6 +112,8 @@ namespace migishita.Tests
                 Rectangle screen = Screen.PrimaryScreen.Bounds;
                 Assert.Equal(new Point(screen.Width - 1, screen.Height / 2), Put(screen.Width - 1, screen.Height / 2));
                 Assert.Equal(new Point(screen.Width / 2, screen.Height - 1), Put(screen.Width / 2, screen.Height - 1));
+                // The corner is the primary screen's: the bottom of the monitor right of it stays reachable.
+                Assert.Equal(new Point(screen.Width + 15, screen.Height - 1), Put(screen.Width + 15, screen.Height - 1));
                 Cursor.Position = new Point(screen.Width - 1, screen.Height - 1);
                 Point pushed = new Point(screen.Width - 15, screen.Height - 40);
                 Assert.True(PumpUntil(() => Control.MousePosition == pushed, 2000), "pointer left at " + Control.MousePosition);
