@@ -17,26 +17,20 @@ namespace migishita
         {
             if (右下への侵入を許可するLToolStripMenuItem.CheckState == CheckState.Unchecked)
             {
-                int scr = Screen.PrimaryScreen.Bounds.Height;
-                int mu = Conversions.ToInteger(Control.MousePosition.X.ToString());
-                int mx = Conversions.ToInteger(Control.MousePosition.Y.ToString());
-                int scr2 = Screen.PrimaryScreen.Bounds.Width;
+                int screenHeight = Screen.PrimaryScreen.Bounds.Height;
+                int x = Control.MousePosition.X;
+                int y = Control.MousePosition.Y;
+                int screenWidth = Screen.PrimaryScreen.Bounds.Width;
 
-                if (mu + 15 >= scr2 & mu < scr2 & mx + 40 >= scr & mx < scr)
+                if (x + 15 >= screenWidth & x < screenWidth & y + 40 >= screenHeight & y < screenHeight)
                 {
-                    int scr3 = Screen.PrimaryScreen.Bounds.Height;
-                    int mu2 = Screen.PrimaryScreen.Bounds.Width;
-                    int mx2 = Conversions.ToInteger(Control.MousePosition.X.ToString());
-                    int my2 = Conversions.ToInteger(Control.MousePosition.Y.ToString());
-                    if (mx2 + 15 >= mu2)
+                    if (x + 15 >= screenWidth)
                     {
-                        Point p = new Point(mu2 - 15, scr3 - 40);
-                        Cursor.Position = p;
+                        Cursor.Position = new Point(screenWidth - 15, screenHeight - 40);
                     }
-                    if (my2 + 40 >= scr3)
+                    if (y + 40 >= screenHeight)
                     {
-                        Point p = new Point(mu2 - 15, scr3 - 40);
-                        Cursor.Position = p;
+                        Cursor.Position = new Point(screenWidth - 15, screenHeight - 40);
                     }
                 }
             }
