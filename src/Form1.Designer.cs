@@ -38,16 +38,16 @@ namespace migishita
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.Timer1_Tick);
+                global::System.EventHandler handler = new global::System.EventHandler(this.Timer1_Tick);
                 if (this._Timer1 != null)
                 {
-                    this._Timer1.Tick -= value2;
+                    this._Timer1.Tick -= handler;
                 }
 
                 this._Timer1 = value;
                 if (this._Timer1 != null)
                 {
-                    this._Timer1.Tick += value2;
+                    this._Timer1.Tick += handler;
                 }
             }
         }
@@ -102,16 +102,16 @@ namespace migishita
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.バージョン情報AToolStripMenuItem_Click);
+                global::System.EventHandler handler = new global::System.EventHandler(this.バージョン情報AToolStripMenuItem_Click);
                 if (this._バージョン情報AToolStripMenuItem != null)
                 {
-                    this._バージョン情報AToolStripMenuItem.Click -= value2;
+                    this._バージョン情報AToolStripMenuItem.Click -= handler;
                 }
 
                 this._バージョン情報AToolStripMenuItem = value;
                 if (this._バージョン情報AToolStripMenuItem != null)
                 {
-                    this._バージョン情報AToolStripMenuItem.Click += value2;
+                    this._バージョン情報AToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -148,16 +148,16 @@ namespace migishita
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.終了XToolStripMenuItem_Click);
+                global::System.EventHandler handler = new global::System.EventHandler(this.終了XToolStripMenuItem_Click);
                 if (this._終了XToolStripMenuItem != null)
                 {
-                    this._終了XToolStripMenuItem.Click -= value2;
+                    this._終了XToolStripMenuItem.Click -= handler;
                 }
 
                 this._終了XToolStripMenuItem = value;
                 if (this._終了XToolStripMenuItem != null)
                 {
-                    this._終了XToolStripMenuItem.Click += value2;
+                    this._終了XToolStripMenuItem.Click += handler;
                 }
             }
         }

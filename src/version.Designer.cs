@@ -74,16 +74,16 @@ namespace migishita
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value2 = new global::System.EventHandler(this.OKButton_Click);
+                global::System.EventHandler handler = new global::System.EventHandler(this.OKButton_Click);
                 if (this._OKButton != null)
                 {
-                    this._OKButton.Click -= value2;
+                    this._OKButton.Click -= handler;
                 }
 
                 this._OKButton = value;
                 if (this._OKButton != null)
                 {
-                    this._OKButton.Click += value2;
+                    this._OKButton.Click += handler;
                 }
             }
         }
