@@ -144,7 +144,7 @@ namespace migishita.My
             private static T Create__Instance__<T>(T Instance)
                 where T : global::System.Windows.Forms.Form, new()
             {
-                if ((((global::System.Windows.Forms.Form)Instance == null)) 
+                if (((Instance == null)) 
                             || Instance.IsDisposed)
                 {
                     if ((m_FormBeingCreated != null))
